@@ -86,7 +86,7 @@ public class MainMenu : MonoBehaviour {
 
     public void soundoffun()
     {
-        AudioListener.volume = 00f;
+        AudioListener.volume = 0.0f;
         soundon.SetActive(true);
         soundoff.SetActive(false);
         PlayerPrefs.SetInt("sound", 1);
